@@ -31,7 +31,7 @@ namespace WSIMServices
             wsim_userTableAdapter usersTable = new wsim_userTableAdapter();
 
             
-            onlineTable.Delete(usersTable.GetID(OperationContext.Current.ServiceSecurityContext.PrimaryIdentity.Name).Value);
+            onlineTable.Delete(usersTable.GetID(System.Threading.Thread.CurrentPrincipal.Identity.Name).Value);
 
         }
 
@@ -54,7 +54,7 @@ namespace WSIMServices
             RemoteEndpointMessageProperty endpoint = msgProps[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty;
 
            
-            long id = usersTable.GetID(OperationContext.Current.ServiceSecurityContext.PrimaryIdentity.Name).Value;
+            long id = usersTable.GetID(System.Threading.Thread.CurrentPrincipal.Identity.Name).Value;
             userAccess.Insert(endpoint.Address, DateTime.Now, id);
             onlineTable.Insert(id);
             return id;

@@ -22,35 +22,61 @@ namespace WSIMServices
         /// </returns>
         public List<Message> GetNewMessages()
         {
-            long receiverId = ObjectFactory.GetUserTable().GetID(OperationContext.Current.ServiceSecurityContext.PrimaryIdentity.Name).Value;
+            long receiverId = ObjectFactory.GetUserTable().GetID(System.Threading.Thread.CurrentPrincipal.Identity.Name).Value;
             WSIMMessaging.wsim_message_modelDataTable data = ObjectFactory.GetMessageTable().GetNewMessages(receiverId);
             List<Message> listMsg = new List<Message>();
             foreach (DataRow row in data.Rows)
-            {
-                Message msg = new Message();
-                msg.Sender = (long)row["USER_SENDER"];
-                msg.Receiver = receiverId;
-                msg.Text = row["TEXT"].ToString();
-                msg.MsgDate = (DateTime)row["MSG_DATETIME"];
-                msg.IsText = (bool)row["IS_TEXT_MESSAGE"];
-                if (!msg.IsText)
-                {
-                    long id = (long)row["ID"];
-                    DataRow attRow = ObjectFactory.GetMessageAttachmentTable().GetDataByMsgID(id).Rows[0];
-                    Attachment att = new Attachment();
-                    att.Filename = attRow["FILENAME"].ToString();
-                    att.Lenght = (int)attRow["AT_SIZE"];
-                    FileStream fRead = new FileStream(AppDomain.CurrentDomain.BaseDirectory + "files\\" + attRow["ID"].ToString(), FileMode.Open);
-                    byte[] b = new byte[fRead.Length];
-                    fRead.Read(b,0,(int)fRead.Length);
-                    fRead.Close();
-                    att.Content = b;
-                    msg.Attachment = att;
-                }
-                listMsg.Add(msg);
-            }
+                listMsg.Add(ReadMessage(row));
             ObjectFactory.GetMessageTable().UpdateReadMessage(receiverId);
             return listMsg;
+        }
+
+        /// <summary>
+        /// Primeste mesajele utilizatorului curent dupa optiunile date
+        /// </summary>
+        /// <param name="opt">Optiunile: fara History, mesajele noi; cu History, mesajele trimise
+        /// sau primite intre StartDate si EndDate, cele cu atasament doar cu WithAttachments</param>
+        /// <returns>
+        /// O lista cu mesajele cerute
+        /// </returns>
+        public List<Message> GetMessagesWithOptions(Options opt)
+        {
+            if (!opt.History)
+                return GetNewMessages();
+            long userId = ObjectFactory.GetUserTable().GetID(System.Threading.Thread.CurrentPrincipal.Identity.Name).Value;
+            List<Message> listMsg = new List<Message>();
+            foreach (DataRow row in ObjectFactory.GetMessageTable().GetHistory(userId, opt.StartDate, opt.EndDate).Rows)
+                if (opt.WithAttachments || (bool)row["IS_TEXT_MESSAGE"])
+                    listMsg.Add(ReadMessage(row));
+            return listMsg;
+        }
+
+        /// <summary>
+        /// Construieste un mesaj, cu atasamentul sau, dintr - un rand al tabelei de mesaje
+        /// </summary>
+        private static Message ReadMessage(DataRow row)
+        {
+            Message msg = new Message();
+            msg.Sender = (long)row["USER_SENDER"];
+            msg.Receiver = (long)row["USER_RECEIVER"];
+            msg.Text = row["TEXT"].ToString();
+            msg.MsgDate = (DateTime)row["MSG_DATETIME"];
+            msg.IsText = (bool)row["IS_TEXT_MESSAGE"];
+            if (!msg.IsText)
+            {
+                long id = (long)row["ID"];
+                DataRow attRow = ObjectFactory.GetMessageAttachmentTable().GetDataByMsgID(id).Rows[0];
+                Attachment att = new Attachment();
+                att.Filename = attRow["FILENAME"].ToString();
+                att.Lenght = (int)attRow["AT_SIZE"];
+                FileStream fRead = new FileStream(AppDomain.CurrentDomain.BaseDirectory + "files\\" + attRow["ID"].ToString(), FileMode.Open);
+                byte[] b = new byte[fRead.Length];
+                fRead.Read(b,0,(int)fRead.Length);
+                fRead.Close();
+                att.Content = b;
+                msg.Attachment = att;
+            }
+            return msg;
         }
 
         /// <summary>
@@ -78,7 +104,7 @@ namespace WSIMServices
                 }
                 catch (Exception)
                 {
-                    throw new Exception(ErrorCodesEnum.AttachmentSaveFail.ToString());
+                    throw new Exception(ErrorCodesEnum.W1003_ERROR_IN_FILE_UPLOAD.ToString());
                 }
             }
             else

@@ -3,6 +3,72 @@ namespace WSIMWindowsClient.WSIMMessaging {
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Message", Namespace="http://schemas.datacontract.org/2004/07/WSIMServices.model")]
+    public partial class Message : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long Sender { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long Receiver { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool IsText { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Text { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime MsgDate { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public WSIMWindowsClient.WSIMMessaging.Attachment Attachment { get; set; }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Options", Namespace="http://schemas.datacontract.org/2004/07/WSIMServices.model")]
+    public partial class Options : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool History { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime StartDate { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime EndDate { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool MobileDevice { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool WithAttachments { get; set; }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="Attachment", Namespace="http://schemas.datacontract.org/2004/07/WSIMServices.model")]
+    public partial class Attachment : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Filename { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Lenght { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte[] Content { get; set; }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
     [System.ServiceModel.MessageContractAttribute(WrapperName="GetNewMessages", WrapperNamespace="http://www.im-service.example/WSIM", IsWrapped=true)]
     public class GetNewMessagesRequest {

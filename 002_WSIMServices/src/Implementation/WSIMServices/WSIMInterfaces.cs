@@ -24,7 +24,7 @@ namespace WSIMServices
     /// <summary>
     /// Description of WSIMMessagingOperations.
     /// </summary>
-    [ServiceContract(Namespace="http://www.torradex.net/WSIM")]
+    [ServiceContract(Namespace="http://www.im-service.example/WSIM")]
     public interface IWSIMMessagingOperations
     {
         [OperationContract]
@@ -42,7 +42,7 @@ namespace WSIMServices
     /// <summary>
     /// Description of IWSIMProfileOperations.
     /// </summary>
-    [ServiceContract(Namespace="http://www.torradex.net/WSIM")]
+    [ServiceContract(Namespace="http://www.im-service.example/WSIM")]
     public interface IWSIMProfileOperations
     {
         #region Operations

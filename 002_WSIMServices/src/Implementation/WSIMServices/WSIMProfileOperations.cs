@@ -26,7 +26,7 @@ namespace WSIMServices
             long id = DateTime.Now.Ticks;
             bool userInserted;
             // Se comprueba los campos.
-            if (!info.Validate()) return (ErrorCodesEnum.USER_FIELD_ERROR).ToString();
+            if (!info.Validate()) return (ErrorCodesEnum.W1000_ERROR_IN_FIELDS).ToString();
             // Algoritmo transaccional.
             userInserted = false;
             try
@@ -41,9 +41,9 @@ namespace WSIMServices
                 {
                     tadapterUser.Delete(id);
                 }
-                return (ErrorCodesEnum.ERROR_DB).ToString();
+                return (ErrorCodesEnum.W1001_ERROR_IN_DATABASE_UPDATE).ToString();
             }
-            return (ErrorCodesEnum.USER_OK).ToString();
+            return (ErrorCodesEnum.W2000_REGISTRATION_SUCCESSFUL).ToString();
         }
         
         
@@ -52,9 +52,23 @@ namespace WSIMServices
         /// </summary>
         /// <param name="profile">El perfil a añadir.</param>
         /// <returns>El código de error.</returns>
+        [OperationBehavior(Impersonation = ImpersonationOption.Allowed)]
+        [PrincipalPermission(action: SecurityAction.Demand, Role="User")]
         public string AddProfile(Profile profile)
         {
-            throw new NotImplementedException();
+            WSIMProfilesTableAdapters.wsim_user_profileTableAdapter tadapterProfile = ObjectFactory.GetUserProfileTable();
+            WSIMProfilesTableAdapters.wsim_userTableAdapter tadapterUser = ObjectFactory.GetUserTable();
+            string nameOwner = System.Threading.Thread.CurrentPrincipal.Identity.Name;
+            try
+            {
+                long idOwner = (long)tadapterUser.GetID(nameOwner);
+                tadapterProfile.Insert(idOwner, profile.ProfileID, profile.Username, profile.Password, profile.UserAlias, profile.Provider.ProviderID);
+            }
+            catch (Exception)
+            {
+                return (ErrorCodesEnum.W1001_ERROR_IN_DATABASE_UPDATE).ToString();
+            }
+            return (ErrorCodesEnum.W2003_PROFILE_ADDED_SUCCESSFUL).ToString();
         }
         
         /// <summary>
@@ -62,27 +76,68 @@ namespace WSIMServices
         /// </summary>
         /// <param name="profile">El perfil a eliminar.</param>
         /// <returns>El código de error.</returns>
+        [OperationBehavior(Impersonation = ImpersonationOption.Allowed)]
+        [PrincipalPermission(action: SecurityAction.Demand, Role="User")]
         public string DeleteProfile(Profile profile)
         {
-            throw new NotImplementedException();
+            WSIMProfilesTableAdapters.wsim_user_profileTableAdapter tadapterProfile = ObjectFactory.GetUserProfileTable();
+            WSIMProfilesTableAdapters.wsim_userTableAdapter tadapterUser = ObjectFactory.GetUserTable();
+            string nameOwner = System.Threading.Thread.CurrentPrincipal.Identity.Name;
+            try
+            {
+                long idOwner = (long)tadapterUser.GetID(nameOwner);
+                tadapterProfile.Delete(idOwner, profile.ProfileID);
+            }
+            catch (Exception)
+            {
+                return (ErrorCodesEnum.W1001_ERROR_IN_DATABASE_UPDATE).ToString();
+            }
+            return (ErrorCodesEnum.W2004_PROFILE_DELETE_SUCCESSFUL).ToString();
         }
         
         /// <summary>
         /// Permite obtener los perfiles de acceso externos (redes sociales).
         /// </summary>
         /// <returns>La lista de perfiles de acceso externos disponibles.</returns>
+        [OperationBehavior(Impersonation = ImpersonationOption.Allowed)]
+        [PrincipalPermission(action: SecurityAction.Demand, Role="User")]
         public List<Profile> GetProfiles()
         {
-            throw new NotImplementedException();
+            WSIMProfilesTableAdapters.wsim_userTableAdapter tadapterUser = ObjectFactory.GetUserTable();
+            long idOwner = (long)tadapterUser.GetID(System.Threading.Thread.CurrentPrincipal.Identity.Name);
+            List<Profile> profiles = new List<Profile>();
+            foreach (DataRow row in ObjectFactory.GetUserProfileTable().GetDataByOwner(idOwner).Rows)
+            {
+                Profile profile = new Profile();
+                profile.ProfileID = (long)row["PROFILE_ID"];
+                profile.Username = row["USERNAME"].ToString();
+                profile.Password = row["PASSWORD"].ToString();
+                profile.UserAlias = row["ALIAS"].ToString();
+                profile.Provider = new Provider();
+                profile.Provider.ProviderID = (int)row["PROVIDER_ID"];
+                profile.Provider.Name = row["NAME"].ToString();
+                profiles.Add(profile);
+            }
+            return profiles;
         }
         
         /// <summary>
         /// Permite obtener los proveedores de servicios de mensajería externos.
         /// </summary>
         /// <returns>La lista de proveedores externos disponibles.</returns>
+        [OperationBehavior(Impersonation = ImpersonationOption.Allowed)]
+        [PrincipalPermission(action: SecurityAction.Demand, Role="User")]
         public List<Provider> GetProviders()
         {
-            throw new NotImplementedException();
+            List<Provider> providers = new List<Provider>();
+            foreach (DataRow row in new WSIMProfilesTableAdapters.wsim_providerTableAdapter().GetData().Rows)
+            {
+                Provider provider = new Provider();
+                provider.ProviderID = (int)row["PROVIDER_ID"];
+                provider.Name = row["NAME"].ToString();
+                providers.Add(provider);
+            }
+            return providers;
         }
         
         
@@ -93,7 +148,7 @@ namespace WSIMServices
             WSIMProfilesTableAdapters.wsim_user_listTableAdapter tadapterList = new WSIMProfilesTableAdapters.wsim_user_listTableAdapter();
             WSIMProfilesTableAdapters.wsim_userTableAdapter tadapterUser = new WSIMProfilesTableAdapters.wsim_userTableAdapter();
             WSIMProfilesTableAdapters.wsim_online_usersTableAdapter tadapterOnline = new WSIMProfilesTableAdapters.wsim_online_usersTableAdapter();
-            string nameUser = OperationContext.Current.ServiceSecurityContext.PrimaryIdentity.Name;
+            string nameUser = System.Threading.Thread.CurrentPrincipal.Identity.Name;
             WSIMProfiles.wsim_user_listDataTable table = tadapterList.GetDataByOwner(nameUser);
             UserList userlist = new UserList(); // Agrupa a los usuarios de la lista de contactos.
             
@@ -137,24 +192,24 @@ namespace WSIMServices
         {
             WSIMProfilesTableAdapters.wsim_user_listTableAdapter tadapterList = ObjectFactory.GetUserListTable();
             WSIMProfilesTableAdapters.wsim_userTableAdapter tadapterUser = ObjectFactory.GetUserTable();
-            string nameOwner = OperationContext.Current.ServiceSecurityContext.PrimaryIdentity.Name;
+            string nameOwner = System.Threading.Thread.CurrentPrincipal.Identity.Name;
             // Obtención del Id del propietario.
             long idOwner = (long)tadapterUser.GetID(nameOwner);
             // Insertar en user_list.
             tadapterList.Insert(idOwner, group, idContact);
-            return (ErrorCodesEnum.USER_LIST_ADD).ToString();
+            return (ErrorCodesEnum.W2001_CONTACT_ADDED_SUCCESSFUL).ToString();
         }
         
         public string DeleteContact(long idContact)
         {
             WSIMProfilesTableAdapters.wsim_user_listTableAdapter tadapterList = ObjectFactory.GetUserListTable();
             WSIMProfilesTableAdapters.wsim_userTableAdapter tadapterUser = ObjectFactory.GetUserTable();
-            string nameOwner = OperationContext.Current.ServiceSecurityContext.PrimaryIdentity.Name;
+            string nameOwner = System.Threading.Thread.CurrentPrincipal.Identity.Name;
             // Obtención del Id del propietario.
             long idOwner = (long)tadapterUser.GetID(nameOwner);
             // Eliminar de user_list.
             tadapterList.DeleteContact(idOwner, idContact);
-            return (ErrorCodesEnum.USER_LIST_REMOVE).ToString();
+            return (ErrorCodesEnum.W2002_CONTACT_DELETE_SUCCESSFUL).ToString();
         }
     }
 }

@@ -26,7 +26,7 @@ namespace WSIMServices.model
         
         public bool Validate()
         {
-        	return true;
+        	return !String.IsNullOrEmpty(userName) && !String.IsNullOrEmpty(password);
         }
         
         [DataMember]
