@@ -37,17 +37,24 @@ namespace WSIM.Tests
         }
 
         [Fact]
-        public void IsValid_ReturnsTheRegisteredUsersIdAndAWrongPasswordIsRefused()
+        public void IsValid_ReturnsTheRegisteredUsersIdForEachOfTenUsersRegisteredInARowAndAWrongPasswordIsRefused()
         {
-            string user = "e2e" + DateTime.Now.Ticks;
-            RegisterInfo info = new RegisterInfo { UserName = user, Password = "pw", Nick = user };
-            Assert.Equal("W2000_REGISTRATION_SUCCESSFUL", Profile("guest", "guest").RegisterUser(new RegisterUserRequest(info)).RegisterUserResult);
+            string[] users = new string[10];
+            for (int i = 0; i < users.Length; i++)
+            {
+                users[i] = "e2e" + i + "_" + DateTime.Now.Ticks;
+                RegisterInfo info = new RegisterInfo { UserName = users[i], Password = "pw", Nick = users[i] };
+                Assert.Equal("W2000_REGISTRATION_SUCCESSFUL", Profile("guest", "guest").RegisterUser(new RegisterUserRequest(info)).RegisterUserResult);
+            }
 
-            long id = General(user, "pw").IsValid(new IsValidRequest()).IsValidResult;
-            DataTable users = Profile(user, "pw").UsersByCriteria(new UsersByCriteriaRequest(new Criteria { All = true })).UsersByCriteriaResult.Tables["UserSearch"];
-            Assert.Equal(user, users.Select("ID = " + id)[0]["ALIAS"]);
+            foreach (string user in users)
+            {
+                long id = General(user, "pw").IsValid(new IsValidRequest()).IsValidResult;
+                DataTable found = Profile(user, "pw").UsersByCriteria(new UsersByCriteriaRequest(new Criteria { All = true })).UsersByCriteriaResult.Tables["UserSearch"];
+                Assert.Equal(user, found.Select("ID = " + id)[0]["ALIAS"]);
+            }
 
-            Exception refused = Assert.ThrowsAny<Exception>(() => General(user, "wrong").IsValid(new IsValidRequest()));
+            Exception refused = Assert.ThrowsAny<Exception>(() => General(users[0], "wrong").IsValid(new IsValidRequest()));
             Assert.Contains("401", refused.ToString());
         }
     }
