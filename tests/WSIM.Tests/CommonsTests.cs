@@ -1,3 +1,4 @@
+using System.Linq;
 using WSIMCommons;
 using Xunit;
 
@@ -22,6 +23,7 @@ namespace WSIM.Tests
             long before = System.DateTime.Now.Ticks;
             long id = WSIMUtilities.GetValidID();
             Assert.InRange(id, before, System.DateTime.Now.Ticks + 999);
+            Assert.Equal(10000, Enumerable.Range(0, 10000).Select(i => WSIMUtilities.GetValidID()).Distinct().Count());
         }
     }
 }

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Security.Principal;
+using System.Threading;
 using WSIMServices;
 using WSIMServices.model;
 using Xunit;
@@ -20,12 +22,16 @@ namespace WSIM.Tests
             ana = Register("ana");
         }
 
+        /// <summary>Sends the message as its sender signed in, then signs the caller back in.</summary>
         private void Send(long sender, long receiver, string text, DateTime date, byte[] attachment = null)
         {
+            IPrincipal caller = Thread.CurrentPrincipal;
+            SignIn(sender == ana ? "ana" : "bob");
             Message msg = new Message { Sender = sender, Receiver = receiver, Text = text, MsgDate = date, IsText = attachment == null };
             if (attachment != null)
                 msg.Attachment = new Attachment { Filename = text + ".bin", Lenght = attachment.Length, Content = attachment };
             service.SendMessage(msg);
+            Thread.CurrentPrincipal = caller;
         }
 
         [Fact]
@@ -42,6 +48,26 @@ namespace WSIM.Tests
             Assert.Empty(service.GetNewMessages());
             SignIn("ana");
             Assert.Empty(service.GetNewMessages());
+
+            service.SendMessage(new Message { Sender = bob, Receiver = bob, Text = "as bob", MsgDate = DateTime.Now, IsText = true });
+            SignIn("bob");
+            Assert.Equal(ana, service.GetNewMessages().Single().Sender);
+        }
+
+        [Fact]
+        public void GetNewMessages_MissesNoMessageSentWhileItReads()
+        {
+            Thread sender = new Thread(() =>
+            {
+                for (int i = 0; i < 1000; i++)
+                    Send(ana, bob, "m" + i, DateTime.Now);
+            });
+            SignIn("bob");
+            sender.Start();
+            int received = 0;
+            while (sender.IsAlive)
+                received += service.GetNewMessages().Count;
+            Assert.Equal(1000, received + service.GetNewMessages().Count);
         }
 
         [Fact]

@@ -16,6 +16,7 @@ namespace WSIM.Tests
             long id = Register("ana", "pw1");
             Assert.Equal("ana-nick", ObjectFactory.GetUserTable().GetDataByID(id).Rows[0]["ALIAS"]);
             new WSIMAuthentication().Validate("ana", "pw1");
+            Assert.NotEqual("pw1", Sql("SELECT PASSWORD FROM wsim_user WHERE ID = " + id));
         }
 
         [Fact]

@@ -20,10 +20,12 @@ namespace WSIMCommons
         }
 
         static Random rnd = new Random();
+        static long lastID;
 
         public static long GetValidID()
         {
-            return DateTime.Now.Ticks + rnd.Next(999);
+            lock (rnd)
+                return lastID = Math.Max(lastID + 1, DateTime.Now.Ticks + rnd.Next(999));
         }
     }
 

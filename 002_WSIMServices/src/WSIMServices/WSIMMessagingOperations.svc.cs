@@ -23,12 +23,15 @@ namespace WSIMServices
         public List<Message> GetNewMessages()
         {
             long receiverId = ObjectFactory.GetUserTable().GetID(System.Threading.Thread.CurrentPrincipal.Identity.Name).Value;
-            WSIMMessaging.wsim_message_modelDataTable data = ObjectFactory.GetMessageTable().GetNewMessages(receiverId);
-            List<Message> listMsg = new List<Message>();
-            foreach (DataRow row in data.Rows)
-                listMsg.Add(ReadMessage(row));
-            ObjectFactory.GetMessageTable().UpdateReadMessage(receiverId);
-            return listMsg;
+            lock (ObjectFactory.GetMessageTable())
+            {
+                WSIMMessaging.wsim_message_modelDataTable data = ObjectFactory.GetMessageTable().GetNewMessages(receiverId);
+                List<Message> listMsg = new List<Message>();
+                foreach (DataRow row in data.Rows)
+                    listMsg.Add(ReadMessage(row));
+                ObjectFactory.GetMessageTable().UpdateReadMessage(receiverId);
+                return listMsg;
+            }
         }
 
         /// <summary>
@@ -82,9 +85,10 @@ namespace WSIMServices
         /// <summary>
         /// Trimite un mesaj
         /// </summary>
-        /// <param name="msg">Mesajul propriu - zis</param>
+        /// <param name="msg">Mesajul propriu - zis; expeditorul este utilizatorul curent</param>
         public void SendMessage(Message msg)
         {
+            msg.Sender = ObjectFactory.GetUserTable().GetID(System.Threading.Thread.CurrentPrincipal.Identity.Name).Value;
             WSIMMessagingTableAdapters.wsim_message_modelTableAdapter msgTable = ObjectFactory.GetMessageTable();
             WSIMMessagingTableAdapters.wsim_message_attachmentTableAdapter attTable = ObjectFactory.GetMessageAttachmentTable();
             long id = WSIMUtilities.GetValidID();
@@ -99,8 +103,11 @@ namespace WSIMServices
                     FileStream fCreate = new FileStream(newFilename, FileMode.CreateNew);
                     fCreate.Write(msg.Attachment.Content, 0, msg.Attachment.Lenght);
                     fCreate.Close();
-                    msgTable.Insert(id, msg.Sender, msg.Receiver, (byte)(msg.IsText ? 1 : 0), msg.Text, msg.MsgDate, (byte)WSIMMsgStateEnum.Sent, null);
-                    attTable.Insert(idAttachment, id, 1, msg.Attachment.Filename, msg.Attachment.Lenght);
+                    lock (msgTable)
+                    {
+                        msgTable.Insert(id, msg.Sender, msg.Receiver, (byte)(msg.IsText ? 1 : 0), msg.Text, msg.MsgDate, (byte)WSIMMsgStateEnum.Sent, null);
+                        attTable.Insert(idAttachment, id, 1, msg.Attachment.Filename, msg.Attachment.Lenght);
+                    }
                 }
                 catch (Exception)
                 {
@@ -108,7 +115,8 @@ namespace WSIMServices
                 }
             }
             else
-                msgTable.Insert(id, msg.Sender, msg.Receiver, (byte)(msg.IsText ? 1 : 0), msg.Text, msg.MsgDate, (byte)WSIMMsgStateEnum.Sent, null);
+                lock (msgTable)
+                    msgTable.Insert(id, msg.Sender, msg.Receiver, (byte)(msg.IsText ? 1 : 0), msg.Text, msg.MsgDate, (byte)WSIMMsgStateEnum.Sent, null);
         }
 
         

@@ -21,6 +21,8 @@ namespace WSIMServices.WSIMProfilesTableAdapters
 {
     using System;
     using System.Data;
+    using System.Linq;
+    using System.Security.Cryptography;
 
     public class wsim_userTableAdapter : WSIMTableAdapter
     {
@@ -31,13 +33,25 @@ namespace WSIMServices.WSIMProfilesTableAdapters
 
         public long? GetIDByCredentials(string username, string password, byte status)
         {
-            return (long?)Scalar("SELECT ID FROM wsim_user WHERE USERNAME = @p0 AND PASSWORD = @p1 AND STATUS = @p2", username, password, status);
+            string saved = (string)Scalar("SELECT PASSWORD FROM wsim_user WHERE USERNAME = @p0", username);
+            return (long?)Scalar("SELECT ID FROM wsim_user WHERE USERNAME = @p0 AND PASSWORD = @p1 AND STATUS = @p2", username, HashPassword(password, saved), status);
         }
 
         public int Insert(long id, string username, string password, byte status, DateTime? lastLogin, string alias, DateTime creationDate)
         {
             return Execute("INSERT INTO wsim_user (ID, USERNAME, PASSWORD, STATUS, LAST_LOGIN, ALIAS, CREATION_DATE) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
-                id, username, password, status, lastLogin, alias, creationDate);
+                id, username, HashPassword(password, null), status, lastLogin, alias, creationDate);
+        }
+
+        /// <summary>
+        /// Parola asa cum se salveaza: sarea (16 octeti) si PBKDF2 - ul parolei cu ea, in Base64;
+        /// sarea este cea a parolei salvate saved, sau una noua daca saved este null
+        /// </summary>
+        private static string HashPassword(string password, string saved)
+        {
+            Rfc2898DeriveBytes pbkdf2 = saved == null ? new Rfc2898DeriveBytes(password, 16, 10000, HashAlgorithmName.SHA256)
+                : new Rfc2898DeriveBytes(password, Convert.FromBase64String(saved).Take(16).ToArray(), 10000, HashAlgorithmName.SHA256);
+            return Convert.ToBase64String(pbkdf2.Salt.Concat(pbkdf2.GetBytes(32)).ToArray());
         }
 
         public int Delete(long id)

@@ -23,7 +23,7 @@ namespace WSIMServices
         {
             WSIMProfilesTableAdapters.wsim_userTableAdapter tadapterUser = ObjectFactory.GetUserTable();
             WSIMProfilesTableAdapters.wsim_user_detailTableAdapter tadapterUserDetail = ObjectFactory.GetUserDetailTable();
-            long id = DateTime.Now.Ticks;
+            long id = WSIMUtilities.GetValidID();
             bool userInserted;
             // Se comprueba los campos.
             if (!info.Validate()) return (ErrorCodesEnum.W1000_ERROR_IN_FIELDS).ToString();

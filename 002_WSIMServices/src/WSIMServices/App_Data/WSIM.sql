@@ -72,5 +72,6 @@ CREATE TABLE wsim_message_attachment (
     AT_SIZE INT NOT NULL
 );
 
--- The guest account: WSIMAuthorizationPolicy gives it the Guest role that RegisterUser demands.
-INSERT INTO wsim_user (ID, USERNAME, PASSWORD, STATUS, ALIAS, CREATION_DATE) VALUES (1, 'guest', 'guest', 0, 'guest', '2010-01-01 00:00:00');
+-- The guest account: WSIMAuthorizationPolicy gives it the Guest role that RegisterUser demands. Its password, guest,
+-- is stored as wsim_userTableAdapter stores every password: salt and PBKDF2 hash, in Base64.
+INSERT INTO wsim_user (ID, USERNAME, PASSWORD, STATUS, ALIAS, CREATION_DATE) VALUES (1, 'guest', 'KVyYy1Y4v4gxM50D2lTv9jU7JNWxOzK9ppq1CCAMxQ1K9MyK/YPh/tjEgud1gz4q', 0, 'guest', '2010-01-01 00:00:00');
