@@ -39,7 +39,7 @@ namespace WSIMServices
             {
                 idSender = users.GetID(user).Value;
                 idReceptor = users.GetID(rcpt).Value;
-                msgs.Insert(WSIMCommons.WSIMUtilities.GetValidID(), idSender, idReceptor, 1, msg, DateTime.Now, 1, null);
+                msgs.Insert(WSIMCommons.WSIMUtilities.GetValidID(), idSender, idReceptor, 1, msg, DateTime.Now, (byte)WSIMCommons.WSIMMsgStateEnum.Sent, null);
             }
         }
 

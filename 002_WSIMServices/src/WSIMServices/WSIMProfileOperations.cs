@@ -31,7 +31,7 @@ namespace WSIMServices
             userInserted = false;
             try
             {
-                tadapterUser.Insert(id, info.UserName, info.Password, 0, null, info.Nick, DateTime.Now);
+                tadapterUser.Insert(id, info.UserName, info.Password, (byte)UserStatusEnum.ACTIVE, null, info.Nick, DateTime.Now);
                 userInserted = true;
                 tadapterUserDetail.Insert(id, info.Name, info.Surname, info.BirthDate, info.Country, info.Town, info.Email, (byte)((info.Privacy) ? 1 : 0), info.Province);
             }
